@@ -1,0 +1,42 @@
+using System.ServiceModel;
+using System.Runtime.Serialization;
+
+namespace WithChannelBased.Web
+{
+    [ServiceContract]
+    public interface IAlbumProducer
+    {
+        [OperationContract]
+        Album GetAlbum(int albumId);
+    }
+
+    /// <summary>
+    /// Only members marked DataMember are serialized; an unmarked property would not reach clients.
+    /// </summary>
+    [DataContract]
+    public class Album
+    {
+        [DataMember]
+        public int Id { get; set; }
+        [DataMember]
+        public string Title { get; set; }
+        [DataMember]
+        public string Genre { get; set; }
+    }
+
+    public class AlbumProducer : IAlbumProducer
+    {
+        /// <summary>
+        /// The albumId argument is ignored: every call returns the same record with Id 1000, so
+        /// callers cannot rely on the returned Id matching the requested one.
+        /// </summary>
+        public Album GetAlbum(int albumId)
+        {
+            Album albumData = new Album();
+            albumData.Id = 1000;
+            albumData.Title = "Benim Şarkılarım";
+            albumData.Genre = "Türkçe Pop";
+            return albumData;
+        }
+    }
+}
