@@ -27,13 +27,12 @@ namespace WithChannelBased.Web
     public class AlbumProducer : IAlbumProducer
     {
         /// <summary>
-        /// The albumId argument is ignored: every call returns the same record with Id 1000, so
-        /// callers cannot rely on the returned Id matching the requested one.
+        /// Returns the album whose Id is the requested albumId.
         /// </summary>
         public Album GetAlbum(int albumId)
         {
             Album albumData = new Album();
-            albumData.Id = 1000;
+            albumData.Id = albumId;
             albumData.Title = "Benim Şarkılarım";
             albumData.Genre = "Türkçe Pop";
             return albumData;
